@@ -162,6 +162,282 @@ namespace Dalrilia.Licensing.online_licensing {
         }
     }
     
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class DeActivateLicenseRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeActivateLicense", Namespace="http://tempuri.org/", Order=0)]
+        public DeActivateLicenseRequestBody Body;
+        
+        public DeActivateLicenseRequest() {
+        }
+        
+        public DeActivateLicenseRequest(DeActivateLicenseRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class DeActivateLicenseResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeActivateLicenseResponse", Namespace="http://tempuri.org/", Order=0)]
+        public DeActivateLicenseResponseBody Body;
+        
+        public DeActivateLicenseResponse() {
+        }
+        
+        public DeActivateLicenseResponse(DeActivateLicenseResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class DeActivateLicenseResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string DeActivateLicenseResult;
+        
+        public DeActivateLicenseResponseBody() {
+        }
+        
+        public DeActivateLicenseResponseBody(string DeActivateLicenseResult) {
+            this.DeActivateLicenseResult = DeActivateLicenseResult;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetLicenseRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetLicense", Namespace="http://tempuri.org/", Order=0)]
+        public GetLicenseRequestBody Body;
+        
+        public GetLicenseRequest() {
+        }
+        
+        public GetLicenseRequest(GetLicenseRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetLicenseResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetLicenseResponse", Namespace="http://tempuri.org/", Order=0)]
+        public GetLicenseResponseBody Body;
+        
+        public GetLicenseResponse() {
+        }
+        
+        public GetLicenseResponse(GetLicenseResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class GetLicenseResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string GetLicenseResult;
+        
+        public GetLicenseResponseBody() {
+        }
+        
+        public GetLicenseResponseBody(string GetLicenseResult) {
+            this.GetLicenseResult = GetLicenseResult;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetNewLicenseRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetNewLicense", Namespace="http://tempuri.org/", Order=0)]
+        public GetNewLicenseRequestBody Body;
+        
+        public GetNewLicenseRequest() {
+        }
+        
+        public GetNewLicenseRequest(GetNewLicenseRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetNewLicenseResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetNewLicenseResponse", Namespace="http://tempuri.org/", Order=0)]
+        public GetNewLicenseResponseBody Body;
+        
+        public GetNewLicenseResponse() {
+        }
+        
+        public GetNewLicenseResponse(GetNewLicenseResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class GetNewLicenseResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string GetNewLicenseResult;
+        
+        public GetNewLicenseResponseBody() {
+        }
+        
+        public GetNewLicenseResponseBody(string GetNewLicenseResult) {
+            this.GetNewLicenseResult = GetNewLicenseResult;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetDemoLicenseRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetDemoLicense", Namespace="http://tempuri.org/", Order=0)]
+        public GetDemoLicenseRequestBody Body;
+        
+        public GetDemoLicenseRequest() {
+        }
+        
+        public GetDemoLicenseRequest(GetDemoLicenseRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class GetDemoLicenseRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string appid;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string email;
+        
+        public GetDemoLicenseRequestBody() {
+        }
+        
+        public GetDemoLicenseRequestBody(string appid, string email) {
+            this.appid = appid;
+            this.email = email;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetDemoLicenseResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetDemoLicenseResponse", Namespace="http://tempuri.org/", Order=0)]
+        public GetDemoLicenseResponseBody Body;
+        
+        public GetDemoLicenseResponse() {
+        }
+        
+        public GetDemoLicenseResponse(GetDemoLicenseResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class GetDemoLicenseResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string GetDemoLicenseResult;
+        
+        public GetDemoLicenseResponseBody() {
+        }
+        
+        public GetDemoLicenseResponseBody(string GetDemoLicenseResult) {
+            this.GetDemoLicenseResult = GetDemoLicenseResult;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GenerateDemoLicenseRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GenerateDemoLicense", Namespace="http://tempuri.org/", Order=0)]
+        public GenerateDemoLicenseRequestBody Body;
+        
+        public GenerateDemoLicenseRequest() {
+        }
+        
+        public GenerateDemoLicenseRequest(GenerateDemoLicenseRequestBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GenerateDemoLicenseResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GenerateDemoLicenseResponse", Namespace="http://tempuri.org/", Order=0)]
+        public GenerateDemoLicenseResponseBody Body;
+        
+        public GenerateDemoLicenseResponse() {
+        }
+        
+        public GenerateDemoLicenseResponse(GenerateDemoLicenseResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class GenerateDemoLicenseResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string GenerateDemoLicenseResult;
+        
+        public GenerateDemoLicenseResponseBody() {
+        }
+        
+        public GenerateDemoLicenseResponseBody(string GenerateDemoLicenseResult) {
+            this.GenerateDemoLicenseResult = GenerateDemoLicenseResult;
+        }
+    }
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="online_licensing.Service1Soap")]
     public interface Service1Soap {
