@@ -2,7 +2,6 @@
 // on this machine only, on the port that its argument gives, answers the five SOAP 1.1 operations
 // by their SOAP action, and always refuses: its answer names what it was sent and is never a licence.
 using System;
-using System.IO;
 using System.Net;
 using System.Text;
 using System.Threading;
@@ -68,8 +67,9 @@ namespace LicensingService
 				context.Response.StatusCode=400;
 			else
 			{
-				StringWriter text=new StringWriter();
-				using(XmlWriter xml=XmlWriter.Create(text))
+				XmlWriterSettings settings=new XmlWriterSettings();
+				settings.Encoding=new UTF8Encoding(false);
+				using(XmlWriter xml=XmlWriter.Create(context.Response.OutputStream, settings))
 				{
 					xml.WriteStartElement("soap", "Envelope", "http://schemas.xmlsoap.org/soap/envelope/");
 					xml.WriteStartElement("soap", "Body", null);
@@ -77,8 +77,6 @@ namespace LicensingService
 					xml.WriteElementString(operation + "Result", Tempuri, refusal);
 					xml.WriteEndDocument();
 				}
-				byte[] bytes=Encoding.UTF8.GetBytes(text.ToString());
-				context.Response.OutputStream.Write(bytes, 0, bytes.Length);
 			}
 			context.Response.Close();
 		}
