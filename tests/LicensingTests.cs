@@ -157,7 +157,7 @@ namespace Dalrilia.Licensing.Tests
 		{
 			string refusal=ManagementInfo.Instance.RegisterLicense(true);
 
-			Assert.StartsWith("No licence for product key ''", refusal);
+			Assert.StartsWith("No demo licence for product key ''", refusal);
 			Assert.Equal("", ManagementInfo.Instance.LicInfo.activation_key);
 			Assert.Empty(ManagementInfo.Instance.FeatureInfos);
 		}

@@ -92,8 +92,9 @@ namespace LicensingService
 			{
 				case "GetLicense":
 				case "GetNewLicense":
-				case "GenerateDemoLicense":
 					return "No licence for product key '" + field("serialno") + "' and company '" + field("company") + "': this stand-in licensing service refuses every licence.";
+				case "GenerateDemoLicense":
+					return "No demo licence for product key '" + field("serialno") + "' and company '" + field("company") + "': this stand-in licensing service refuses every licence.";
 				case "GetDemoLicense":
 					return "No demo licence for '" + field("email") + "': this stand-in licensing service refuses every licence.";
 				case "DeActivateLicense":
