@@ -233,7 +233,7 @@ namespace Dalrilia.Licensing
 			this.ubManual.Size = new System.Drawing.Size(168, 35);
 			this.ubManual.TabIndex = 6;
 			this.ubManual.Text = "&Manual Activation";
-			this.ubManual.Click += new System.EventHandler(this.ultraButton1_Click);
+			this.ubManual.Click += new System.EventHandler(this.ubManual_Click);
 			// 
 			// panel1
 			// 
@@ -330,7 +330,7 @@ namespace Dalrilia.Licensing
 			this.ubDeactivate.Size = new System.Drawing.Size(168, 35);
 			this.ubDeactivate.TabIndex = 7;
 			this.ubDeactivate.Text = "&Deactivate";
-			this.ubDeactivate.Click += new System.EventHandler(this.ultraButton2_Click);
+			this.ubDeactivate.Click += new System.EventHandler(this.ubDeactivate_Click);
 			// 
 			// Licform
 			// 
@@ -459,7 +459,7 @@ namespace Dalrilia.Licensing
 			ManagementInfo.Instance.LicInfo.company_name=uteCompanyName.Text;
 			MessageBox.Show(ManagementInfo.Instance.GenerateKey(9862342));
 		}
-		private void ultraButton1_Click(object sender, System.EventArgs e)
+		private void ubManual_Click(object sender, System.EventArgs e)
 		{
 			ManualActivation();
 		}
@@ -476,7 +476,7 @@ namespace Dalrilia.Licensing
 			this.Close();
 		}
 
-		private void ultraButton2_Click(object sender, System.EventArgs e)
+		private void ubDeactivate_Click(object sender, System.EventArgs e)
 		{
 			ManagementInfo.Instance.LicInfo.serial_number=uteSerialNo.Text;
 			ManagementInfo.Instance.LicInfo.company_name=uteCompanyName.Text;
