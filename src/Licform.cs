@@ -483,8 +483,7 @@ namespace Dalrilia.Licensing
 			try 
 			{
 				// A true result counts as failure, and the stored details are kept.
-				bool ret=ManagementInfo.Instance.DeRegisterLicense();
-				if(ret)
+				if(ManagementInfo.Instance.DeRegisterLicense())
 				{
 					MessageBox.Show("License details are invalid. Please try again");
 					return;
